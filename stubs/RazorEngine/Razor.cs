@@ -16,6 +16,10 @@ namespace RazorEngine
     {
         internal static readonly Dictionary<string, Type> Cache = new Dictionary<string, Type>();
 
+        private static readonly RazorProjectEngine Engine = RazorProjectEngine.Create(RazorConfiguration.Default, RazorProjectFileSystem.Create("."), builder => builder.SetBaseType(typeof(TemplateBase).FullName));
+
+        private static readonly MetadataReference[] References = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator).Select(path => MetadataReference.CreateFromFile(path)).ToArray();
+
         public static void Compile(string template, string name)
         {
             Cache[name] = CompileType(template);
@@ -50,10 +54,8 @@ namespace RazorEngine
 
         private static Type CompileType(string template)
         {
-            var engine = RazorProjectEngine.Create(RazorConfiguration.Default, RazorProjectFileSystem.Create("."), builder => builder.SetBaseType(typeof(TemplateBase).FullName));
-            var document = engine.Process(RazorSourceDocument.Create(template, "template.cshtml"), null, Array.Empty<RazorSourceDocument>(), null);
-            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator).Select(path => MetadataReference.CreateFromFile(path));
-            var compilation = CSharpCompilation.Create("Template" + Guid.NewGuid().ToString("N"), new[] { CSharpSyntaxTree.ParseText(document.GetCSharpDocument().GeneratedCode) }, references, new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
+            var document = Engine.Process(RazorSourceDocument.Create(template, "template.cshtml"), null, Array.Empty<RazorSourceDocument>(), null);
+            var compilation = CSharpCompilation.Create("Template" + Guid.NewGuid().ToString("N"), new[] { CSharpSyntaxTree.ParseText(document.GetCSharpDocument().GeneratedCode) }, References, new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
             using var stream = new MemoryStream();
             var result = compilation.Emit(stream);
             if (!result.Success)
