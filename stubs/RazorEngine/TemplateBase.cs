@@ -1,3 +1,4 @@
+// Part of the stand-in for the RazorEngine library: the base class of the templates that it compiles.
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
