@@ -11,7 +11,7 @@ namespace RazorOutput
         public override void Execute()
         {
             // Writes the account name the rendering process runs under.
-            Write((object)Environment.UserName);
+            Write(Environment.UserName);
         }
     }
 }
